@@ -19,8 +19,8 @@ namespace IrrigationTowerV2
         private void Awake()
         {
             // Stored statically so other classes can log without a plugin instance reference.
-            Log = base.Logger;
-            Log.LogInfo($"Loaded " + PluginName + " Version: " + PluginVersion + "!");
+            Log = Logger;
+            Log.LogInfo("Loaded " + PluginName + " Version: " + PluginVersion + "!");
             // Registers the bundled assets under this plugin's GUID so they load only when an
             // in-game session starts, not in the main menu or editor.
             TimberAPI.AssetRegistry.AddSceneAssets(PluginGuid, SceneEntryPoint.InGame);
